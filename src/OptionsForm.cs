@@ -60,13 +60,13 @@ public class OptionsForm : Form
 		base.OnShown(e);
 
 		// Controls are filled here rather than in the constructor, so the designer defaults stand
-		// until the form is shown. With no session, Restore Position starts on and every other
-		// option starts off or zero.
+		// until the form is shown. With no session, Restore Position starts on, every other
+		// option starts off and the timeout starts at its lowest allowed value.
 		pickerBox1.Value = _appSession?.RestorePosition ?? true;
 		textBox1.Text = _appSession?.RunCommand ?? string.Empty;
 		pickerBox2.Value = _appSession?.AlwaysOnTop ?? false;
 		pickerBox3.Value = _appSession?.AllowUnsafeSSL ?? false;
-		numericBox1.Value = _appSession?.Timeout ?? 0;
+		numericBox1.Value = _appSession?.Timeout ?? numericBox1.Minimum;
 		pickerBox4.Value = _appSession?.AllowCookies ?? false;
 		pickerBox5.Value = _appSession?.AllowRedirects ?? false;
 	}

@@ -33,13 +33,13 @@ public class OptionsFormTests
 	}
 
 	[Fact]
-	public void ShownWithNoSavedOptions_StartsWithRestorePositionOnAndTheRestOff()
+	public void ShownWithNoSavedOptions_StartsWithRestorePositionOnTheRestOffAndTheLowestTimeout()
 	{
 		using OptionsForm form = Shown(null);
 
 		App6Options result = form.Result;
 
-		Assert.Equal((true, "", false, false, 0, false, false), (result.RestorePosition, result.RunCommand, result.AlwaysOnTop, result.AllowUnsafeSSL, result.Timeout, result.AllowCookies, result.AllowRedirects));
+		Assert.Equal((true, "", false, false, 1, false, false), (result.RestorePosition, result.RunCommand, result.AlwaysOnTop, result.AllowUnsafeSSL, result.Timeout, result.AllowCookies, result.AllowRedirects));
 	}
 
 	[Fact]
