@@ -50,7 +50,7 @@ public class OptionsForm : Form
 	public OptionsForm(App6Options appSession)
 	{
 		InitializeComponent();
-		RyzStudio.Windows.Forms.UISetup.Dialog((Form)this, true);
+		RyzStudio.Windows.Forms.UISetup.Dialog(this, true);
 		RyzStudio.Windows.Forms.UISetup.AutoSizeChildren(flowLayoutPanel1);
 		_appSession = appSession;
 	}
